@@ -18,7 +18,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
         private const string InterfaceNamespace = "SuperMap.RealEstate.FrameWork.Permission.Interface.";
 
         /// <summary>
-        /// Every model class of the Model namespace, with its I&lt;X&gt; and IModify&lt;X&gt;
+        /// The name of every model class of the Model namespace
         /// </summary>
         public static IEnumerable<object[]> Models()
         {

@@ -120,6 +120,20 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Tests
             Assert.Null(text.Substring(2).ToDecryptInt32());
             Assert.Null(text.ToLowerInvariant().ToDecryptInt32());
             Assert.Null("abc".ToEncrypt().ToDecryptInt32());
+
+            Environment.SetEnvironmentVariable("REALESTATE_ENCRYPT_KEY", "000102030405060708090A0B0C0D0E0F");
+            try
+            {
+                string other = 42.ToEncrypt();
+                Assert.NotEqual(text, other);
+                Assert.Equal(42, other.ToDecryptInt32());
+                Assert.Null(text.ToDecryptInt32());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("REALESTATE_ENCRYPT_KEY", null);
+            }
+            Assert.Equal(42, text.ToDecryptInt32());
         }
 
         [Theory]

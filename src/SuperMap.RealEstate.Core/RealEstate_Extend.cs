@@ -11,9 +11,26 @@ namespace SuperMap.RealEstate.Core
     public static class RealEstate_Extend
     {
         /// <summary>
-        /// 加密密钥
+        /// 加密密钥的设置：环境变量，十六进制文本
         /// </summary>
-        private static readonly byte[] _Key = Convert.FromHexString("5375704D61705265616C457374617465");
+        private const string KeySetting = "REALESTATE_ENCRYPT_KEY";
+
+        /// <summary>
+        /// 未设置密钥时本进程的随机密钥
+        /// </summary>
+        private static readonly byte[] _ProcessKey = RandomNumberGenerator.GetBytes(16);
+
+        /// <summary>
+        /// 加密密钥：取自设置 REALESTATE_ENCRYPT_KEY，未设置时为本进程的随机密钥
+        /// </summary>
+        private static byte[] _Key
+        {
+            get
+            {
+                string setting = Environment.GetEnvironmentVariable(KeySetting);
+                return string.IsNullOrEmpty(setting) ? _ProcessKey : Convert.FromHexString(setting);
+            }
+        }
 
         /// <summary>
         /// 加密向量

@@ -31,7 +31,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
 			{
 				if (string.IsNullOrEmpty(_MODULEAUTHORITY_ID_Encrypt))
 				{
-					_MODULEAUTHORITY_ID_Encrypt = ((object)_MODULEAUTHORITY_ID).ToEncrypt();
+					_MODULEAUTHORITY_ID_Encrypt = _MODULEAUTHORITY_ID.ToEncrypt();
 				}
 				return _MODULEAUTHORITY_ID_Encrypt;
 			}

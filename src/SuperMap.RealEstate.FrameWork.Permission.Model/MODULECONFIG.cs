@@ -31,7 +31,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
 			{
 				if (string.IsNullOrEmpty(_MODULECONFIG_ID_Encrypt))
 				{
-					_MODULECONFIG_ID_Encrypt = ((object)_MODULECONFIG_ID).ToEncrypt();
+					_MODULECONFIG_ID_Encrypt = _MODULECONFIG_ID.ToEncrypt();
 				}
 				return _MODULECONFIG_ID_Encrypt;
 			}

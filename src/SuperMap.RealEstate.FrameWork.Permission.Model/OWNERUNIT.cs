@@ -361,7 +361,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _OWNERUNIT_STATE; }
             set 
             {
-                if (!Nullable.Equals((int?)_OWNERUNIT_STATE, (int?)value))
+                if (!Nullable.Equals(_OWNERUNIT_STATE, value))
                 {
                     _OWNERUNIT_STATE = value;
                     _Modify_OWNERUNIT_STATE = true;

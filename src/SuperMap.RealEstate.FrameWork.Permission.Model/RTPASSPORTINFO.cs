@@ -83,7 +83,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_RTPASSPORTINFO_ID != value)
                 {
-                    _RTPASSPORTINFO_ID = (int?)value;
+                    _RTPASSPORTINFO_ID = value;
                     _Modify_RTPASSPORTINFO_ID = true;
                 }
                 _RTPASSPORTINFO_ID_Encrypt = null;
@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_PROVINCE_CODE != value)
                 {
-                    _PROVINCE_CODE = (int?)value;
+                    _PROVINCE_CODE = value;
                     _Modify_PROVINCE_CODE = true;
                 }
             }
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_USER_ID != value)
                 {
-                    _USER_ID = (int?)value;
+                    _USER_ID = value;
                     _Modify_USER_ID = true;
                 }
             }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_MEMBERSHIP_ID != value)
                 {
-                    _MEMBERSHIP_ID = (int?)value;
+                    _MEMBERSHIP_ID = value;
                     _Modify_MEMBERSHIP_ID = true;
                 }
             }
@@ -294,7 +294,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_STAFF_ID != value)
                 {
-                    _STAFF_ID = (int?)value;
+                    _STAFF_ID = value;
                     _Modify_STAFF_ID = true;
                 }
             }

@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_RTWECHATAPP_ID != value)
                 {
-                    _RTWECHATAPP_ID = (int?)value;
+                    _RTWECHATAPP_ID = value;
                     _Modify_RTWECHATAPP_ID = true;
                 }
                 _RTWECHATAPP_ID_Encrypt = null;
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_WECHATAPPSIGN_ID != value)
                 {
-                    _WECHATAPPSIGN_ID = (int?)value;
+                    _WECHATAPPSIGN_ID = value;
                     _Modify_WECHATAPPSIGN_ID = true;
                 }
             }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_WECHATPUBLICSIGN_ID != value)
                 {
-                    _WECHATPUBLICSIGN_ID = (int?)value;
+                    _WECHATPUBLICSIGN_ID = value;
                     _Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
@@ -230,7 +230,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_GROUP_TYPE != value)
                 {
-                    _GROUP_TYPE = (int?)value;
+                    _GROUP_TYPE = value;
                     _Modify_GROUP_TYPE = true;
                 }
             }
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_MEMBERSHIP_ID != value)
                 {
-                    _MEMBERSHIP_ID = (int?)value;
+                    _MEMBERSHIP_ID = value;
                     _Modify_MEMBERSHIP_ID = true;
                 }
             }
@@ -320,7 +320,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_USER_GENDER != value)
                 {
-                    _USER_GENDER = (short?)value;
+                    _USER_GENDER = value;
                     _Modify_USER_GENDER = true;
                 }
             }
@@ -560,7 +560,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_RTWECHATAPP_STATE != value)
                 {
-                    _RTWECHATAPP_STATE = (short?)value;
+                    _RTWECHATAPP_STATE = value;
                     _Modify_RTWECHATAPP_STATE = true;
                 }
             }
@@ -620,7 +620,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             {
                 if (_STAFF_ID != value)
                 {
-                    _STAFF_ID = (int?)value;
+                    _STAFF_ID = value;
                     _Modify_STAFF_ID = true;
                 }
             }

@@ -47,9 +47,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
                 get{ return _AUTOTYPE_ID; }
                 set
                 {
-                     int? orign = _AUTOTYPE_ID;
-                     int?  temp= value;
-                     if (orign != temp)
+                     if (_AUTOTYPE_ID != value)
                      {
                          _AUTOTYPE_ID = value;
                          _Modify_AUTOTYPE_ID = true;
@@ -104,9 +102,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
                 get{ return _AUTOTYPE_PID; }
                 set
                 {
-                     int? orign = _AUTOTYPE_PID;
-                     int?  temp= value;
-                     if (orign != temp)
+                     if (_AUTOTYPE_PID != value)
                      {
                          _AUTOTYPE_PID = value;
                          _Modify_AUTOTYPE_PID = true;
@@ -133,9 +129,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
                 get{ return _AUTOTYPE_INDEX; }
                 set
                 {
-                     int? orign = _AUTOTYPE_INDEX;
-                     int?  temp= value;
-                     if (orign != temp)
+                     if (_AUTOTYPE_INDEX != value)
                      {
                          _AUTOTYPE_INDEX = value;
                          _Modify_AUTOTYPE_INDEX = true;
@@ -324,9 +318,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
                 get{ return _OWNERUNIT_ID; }
                 set
                 {
-                     int? orign = _OWNERUNIT_ID;
-                     int?  temp= value;
-                     if (orign != temp)
+                     if (_OWNERUNIT_ID != value)
                      {
                          _OWNERUNIT_ID = value;
                          _Modify_OWNERUNIT_ID = true;
@@ -380,9 +372,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
                 get{ return _STAFF_ID; }
                 set
                 {
-                     int? orign = _STAFF_ID;
-                     int?  temp= value;
-                     if (orign != temp)
+                     if (_STAFF_ID != value)
                      {
                          _STAFF_ID = value;
                          _Modify_STAFF_ID = true;

@@ -49,9 +49,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _BEHAVIORRECORD_ID; }
             set
             {
-                int? orign = _BEHAVIORRECORD_ID;
-                int? temp = value;
-                if (orign != temp)
+                if (_BEHAVIORRECORD_ID != value)
                 {
                     _BEHAVIORRECORD_ID = value;
                     _Modify_BEHAVIORRECORD_ID = true;
@@ -79,9 +77,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MEMBERSHIP_ID; }
             set
             {
-                int? orign = _MEMBERSHIP_ID;
-                int? temp = value;
-                if (orign != temp)
+                if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
                     _Modify_MEMBERSHIP_ID = true;
@@ -162,9 +158,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _BEHAVIORRECORD_TYPE; }
             set
             {
-                int? orign = _BEHAVIORRECORD_TYPE;
-                int? temp = value;
-                if (orign != temp)
+                if (_BEHAVIORRECORD_TYPE != value)
                 {
                     _BEHAVIORRECORD_TYPE = value;
                     _Modify_BEHAVIORRECORD_TYPE = true;
@@ -272,9 +266,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _DURATION; }
             set
             {
-                int? orign = _DURATION;
-                int? temp = value;
-                if (orign != temp)
+                if (_DURATION != value)
                 {
                     _DURATION = value;
                     _Modify_DURATION = true;
@@ -382,9 +374,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _OWNERUNIT_ID; }
             set
             {
-                int? orign = _OWNERUNIT_ID;
-                int? temp = value;
-                if (orign != temp)
+                if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
                     _Modify_OWNERUNIT_ID = true;

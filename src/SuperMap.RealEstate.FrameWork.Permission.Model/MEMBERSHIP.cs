@@ -68,9 +68,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MEMBERSHIP_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._MEMBERSHIP_ID;
-                if (OldVal != NewVal)
+                if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
                     this._Modify_MEMBERSHIP_ID = true;
@@ -137,9 +135,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MEMBERSHIP_TYPE; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._MEMBERSHIP_TYPE;
-                if (OldVal != NewVal)
+                if (this._MEMBERSHIP_TYPE != value)
                 {
                     this._MEMBERSHIP_TYPE = value;
                     this._Modify_MEMBERSHIP_TYPE = true;
@@ -205,9 +201,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MEMBERSHIP_STATE; } 
             set 
             {
-                short? NewVal = value;
-                short? OldVal = this._MEMBERSHIP_STATE;
-                if (OldVal != NewVal)
+                if (this._MEMBERSHIP_STATE != value)
                 {
                     this._MEMBERSHIP_STATE = value;
                     this._Modify_MEMBERSHIP_STATE = true;
@@ -229,9 +223,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _ADDTIME; } 
             set 
             {
-                DateTime? NewVal = value;
-                DateTime? OldVal = this._ADDTIME;
-                if (OldVal != NewVal)
+                if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
                     this._Modify_ADDTIME = true;
@@ -253,9 +245,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _STAFF_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._STAFF_ID;
-                if (OldVal != NewVal)
+                if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
                     this._Modify_STAFF_ID = true;
@@ -296,9 +286,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _OPERATE_DATE; } 
             set 
             {
-                DateTime? NewVal = value;
-                DateTime? OldVal = this._OPERATE_DATE;
-                if (OldVal != NewVal)
+                if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
                     this._Modify_OPERATE_DATE = true;
@@ -320,9 +308,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _OWNERUNIT_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._OWNERUNIT_ID;
-                if (OldVal != NewVal)
+                if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
                     this._Modify_OWNERUNIT_ID = true;
@@ -366,9 +352,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _PROVINCE_CODE; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._PROVINCE_CODE;
-                if (OldVal != NewVal)
+                if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
                     this._Modify_PROVINCE_CODE = true;

@@ -68,9 +68,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MODULE_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._MODULE_ID;
-                if (OldVal != NewVal)
+                if (this._MODULE_ID != value)
                 {
                     this._MODULE_ID = value;
                     this._Modify_MODULE_ID = true;
@@ -93,9 +91,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MODULETYPE_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._MODULETYPE_ID;
-                if (OldVal != NewVal)
+                if (this._MODULETYPE_ID != value)
                 {
                     this._MODULETYPE_ID = value;
                     this._Modify_MODULETYPE_ID = true;
@@ -183,9 +179,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MODULE_INDEX; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._MODULE_INDEX;
-                if (OldVal != NewVal)
+                if (this._MODULE_INDEX != value)
                 {
                     this._MODULE_INDEX = value;
                     this._Modify_MODULE_INDEX = true;
@@ -207,9 +201,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _MODULE_STATE; } 
             set 
             {
-                short? NewVal = value;
-                short? OldVal = this._MODULE_STATE;
-                if (OldVal != NewVal)
+                if (this._MODULE_STATE != value)
                 {
                     this._MODULE_STATE = value;
                     this._Modify_MODULE_STATE = true;
@@ -275,9 +267,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _ADDTIME; } 
             set 
             {
-                DateTime? NewVal = value;
-                DateTime? OldVal = this._ADDTIME;
-                if (OldVal != NewVal)
+                if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
                     this._Modify_ADDTIME = true;
@@ -299,9 +289,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _STAFF_ID; } 
             set 
             {
-                int? NewVal = value;
-                int? OldVal = this._STAFF_ID;
-                if (OldVal != NewVal)
+                if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
                     this._Modify_STAFF_ID = true;
@@ -345,9 +333,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
             get { return _OPERATE_DATE; } 
             set 
             {
-                DateTime? NewVal = value;
-                DateTime? OldVal = this._OPERATE_DATE;
-                if (OldVal != NewVal)
+                if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
                     this._Modify_OPERATE_DATE = true;

@@ -75,8 +75,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _WECHATAPPBURYPOINT_ID
-                ;
+                return _WECHATAPPBURYPOINT_ID;
             }
             set
             {
@@ -113,8 +112,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _ISSHOW
-                ;
+                return _ISSHOW;
             }
             set
             {
@@ -222,8 +220,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _WECHATAPPSIGN_ID
-                ;
+                return _WECHATAPPSIGN_ID;
             }
             set
             {
@@ -331,8 +328,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _CREATE_STAFF_ID
-                ;
+                return _CREATE_STAFF_ID;
             }
             set
             {
@@ -440,8 +436,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _UPDATE_STAFF_ID
-                ;
+                return _UPDATE_STAFF_ID;
             }
             set
             {

@@ -83,8 +83,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _WECHATAPPSIGN_ID
-                ;
+                return _WECHATAPPSIGN_ID;
             }
             set
             {
@@ -193,8 +192,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _WECHATPUBLICSIGN_ID
-                ;
+                return _WECHATPUBLICSIGN_ID;
             }
             set
             {
@@ -338,8 +336,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _PROVINCE_CODE
-                ;
+                return _PROVINCE_CODE;
             }
             set
             {
@@ -375,8 +372,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _OWNERUNIT_ID
-                ;
+                return _OWNERUNIT_ID;
             }
             set
             {
@@ -484,8 +480,7 @@ namespace SuperMap.RealEstate.FrameWork.Permission.Model
         {
             get
             {
-                return _STAFF_ID
-                ;
+                return _STAFF_ID;
             }
             set
             {
